@@ -31,18 +31,18 @@ namespace Plugin.Extension.LogEventSinks
 			var message = logEvent.RenderMessage(_formatProvider);
 			// The exception overload is taken only when one is attached; otherwise the plain Error
 			// call follows.
-			if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+			if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
 			{
 				PluginContext.Log.Error(message, logEvent.Exception);
 				return;
 			}
-			if (logEvent.Level == LogEventLevel.Error)
+			if (logEvent.Level >= LogEventLevel.Error)
 			{
 				PluginContext.Log.Error(message);
 				return;
 			}
 
-			// Fatal, Warning, Debug and Verbose fall through to the warning log, so none of them
+			// Warning, Debug and Verbose fall through to the warning log, so none of them
 			// is dropped or sent to Info.
 			if (logEvent.Level == LogEventLevel.Information)
 			{

@@ -32,5 +32,18 @@ namespace Plugin.Extension.Tests
 		{
 			Assert.Equal(new[] { "Info Сумма 1,5" }, Log(l => l.Information("Сумма {Sum}", 1.5m)).Lines);
 		}
+
+		[Fact]
+		public void LevelsReachTheirHostLogCalls()
+		{
+			var lines = Log(l =>
+			{
+				l.Error(new InvalidOperationException("x"), "a");
+				l.Error("b");
+				l.Fatal(new InvalidOperationException("y"), "c");
+				l.Warning("d");
+			}).Lines;
+			Assert.Equal(new[] { "Error a / x", "Error b", "Error c / y", "Warn d" }, lines);
+		}
 	}
 }
